@@ -72,6 +72,10 @@ namespace JALNEFEN.Windows.IIS
 	public class EntityItemCustomErrorsType_
 	{
 		
+		/// <summary>
+		/// Returns the class stored by __EntityItemCustomErrorsType, which stays null until that
+		/// class is bound.
+		/// </summary>
 		public static global::java.lang.Class _class
 		{
 			get
