@@ -1,0 +1,25 @@
+namespace JALNEFEN.Windows.IIS
+{
+    /// <summary>
+    /// The server's ISAPI and CGI restrictions and its log directory, from applicationHost.config.
+    /// </summary>
+    public class IISApplicationHostConfig
+    {
+        public string[] Invoke()
+        {
+            return IISUtilities.Collect("applicationhostconfig_item", applicationHost =>
+            {
+                System.Xml.XmlNode[] server = { applicationHost.DocumentElement };
+                return new[]
+                {
+                    new[]
+                    {
+                        ("not_listed_isapis_allowed", IISUtilities.Lookup(server, "system.webServer/security/isapiCgiRestriction", "notListedIsapisAllowed"), "boolean"),
+                        ("not_listed_cgis_allowed", IISUtilities.Lookup(server, "system.webServer/security/isapiCgiRestriction", "notListedCgisAllowed"), "boolean"),
+                        ("log_directory", IISUtilities.Lookup(server, "system.applicationHost/sites/siteDefaults/logFile", "directory"), "string"),
+                    },
+                };
+            });
+        }
+    }
+}
