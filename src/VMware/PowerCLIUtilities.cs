@@ -178,9 +178,10 @@ namespace JALNEFEN.VMware
         }
 
         /// <summary>
-        /// Runs the script (or, without one, the pipeline that the session holds) in the session and makes an item of each object that it writes whose
-        /// property matchField matches the entity match: one entity element a (name, datatype),
-        /// from the object's property of that name. An error gives one error item.
+        /// Runs the script (without one, the pipeline that the session holds) in the session and
+        /// makes an item of each object that it writes whose property matchField matches the
+        /// entity match: one entity element a (name, datatype), from the object's property of that
+        /// name. An error gives one error item.
         /// </summary>
         internal static string CollectItems(PowerShell powershell, string script, string itemName, string matchField, EntityObjectStringType match, params (string Name, string Datatype)[] entities)
         {
