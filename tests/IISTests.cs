@@ -39,11 +39,11 @@ namespace JALNEFEN.Tests
         public void SiteBindingsSplitTheirInformation()
         {
             var bindings = Get("GetIISSiteBindings");
-            Assert.Equal(new[] { "Default Web Site", "Shop", "Shop", "Shop" }, bindings.Select(b => b["site_name"]));
-            Assert.Equal(new[] { "*", "127.0.0.1", "*", "[::1]" }, bindings.Select(b => b["ip_address"]));
-            Assert.Equal(new[] { "80", "8080", "443", "8443" }, bindings.Select(b => b["port"]));
-            Assert.Equal(new[] { "(does not exist)", "shop.lab.test", "shop.lab.test", "(does not exist)" }, bindings.Select(b => b["host_header"]));
-            Assert.Equal(new[] { "(does not exist)", "(does not exist)", "Sni", "Sni, CentralCertStore" }, bindings.Select(b => b["ssl_flags"]));
+            Assert.Equal(new[] { "Default Web Site", "Default Web Site", "Shop", "Shop", "Shop" }, bindings.Select(b => b["site_name"]));
+            Assert.Equal(new[] { "*", "(does not exist)", "127.0.0.1", "*", "[::1]" }, bindings.Select(b => b["ip_address"]));
+            Assert.Equal(new[] { "80", "(does not exist)", "8080", "443", "8443" }, bindings.Select(b => b["port"]));
+            Assert.Equal(new[] { "(does not exist)", "*", "shop.lab.test", "shop.lab.test", "(does not exist)" }, bindings.Select(b => b["host_header"]));
+            Assert.Equal(new[] { "(does not exist)", "(does not exist)", "(does not exist)", "Sni", "Sni, CentralCertStore" }, bindings.Select(b => b["ssl_flags"]));
         }
 
         [Fact]

@@ -22,7 +22,7 @@ namespace JALNEFEN.Windows.IIS
                             ("site_name", site.GetAttribute("name"), "string"),
                             ("protocol", binding.GetAttribute("protocol"), "string"),
                             ("ip_address", information.Substring(0, System.Math.Max(portStart, 0)), "string"),
-                            ("port", information.Substring(portStart + 1, hostStart - portStart - 1), "int"),
+                            ("port", information.Substring(portStart + 1, System.Math.Max(hostStart - portStart - 1, 0)), "int"),
                             ("host_header", information.Substring(hostStart + 1), "string"),
                             ("ssl_flags", EntityItemBindingSSLFlagsType.translate(binding.GetAttributeNode("sslFlags")?.Value), "string"),
                         };
