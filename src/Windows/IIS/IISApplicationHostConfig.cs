@@ -1,5 +1,7 @@
 namespace JALNEFEN.Windows.IIS
 {
+    using System.Linq;
+
     /// <summary>
     /// The server's ISAPI and CGI restrictions and its log directory, from applicationHost.config.
     /// </summary>
@@ -9,7 +11,7 @@ namespace JALNEFEN.Windows.IIS
         {
             return IISUtilities.Collect("applicationhostconfig_item", applicationHost =>
             {
-                System.Xml.XmlNode[] server = { applicationHost.DocumentElement };
+                System.Xml.XmlNode[] server = IISUtilities.Elements(applicationHost, IISUtilities.HereLocations).Prepend<System.Xml.XmlNode>(applicationHost.DocumentElement).ToArray();
                 return new[]
                 {
                     new[]

@@ -71,6 +71,9 @@ namespace JALNEFEN.Windows.IIS
             return node.SelectNodes(path).OfType<XmlElement>();
         }
 
+        /// <summary>The locations of a configuration file that apply to its own level: without a path, or with "" or ".".</summary>
+        internal const string HereLocations = "/configuration/location[not(@path) or @path='' or @path='.']";
+
         /// <summary>
         /// Where the site's configuration is looked up, first to last: its web.config, the
         /// location of applicationHost.config that names it, the server level.
@@ -85,9 +88,11 @@ namespace JALNEFEN.Windows.IIS
                 XmlDocument document = new XmlDocument();
                 document.Load(webConfig);
                 sources.Add(document.DocumentElement);
+                sources.AddRange(Elements(document, HereLocations));
             }
             sources.AddRange(Elements(applicationHost, "/configuration/location").Where(l => l.GetAttribute("path") == site.GetAttribute("name")));
             sources.Add(applicationHost.DocumentElement);
+            sources.AddRange(Elements(applicationHost, HereLocations));
             return sources.ToArray();
         }
 
