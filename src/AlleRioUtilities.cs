@@ -4,6 +4,7 @@ namespace JALNEFEN
     using System.Collections;
     using System.Linq;
     using System.Management.Automation;
+    using System.Management.Automation.Language;
     using System.Text;
     using System.Text.RegularExpressions;
     using System.Xml;
@@ -126,7 +127,7 @@ namespace JALNEFEN
                 _ => throw new NotSupportedException("Unsupported operation: " + eost.Operation),
             };
             return new StringBuilder("$_.").Append(fieldName).Append(' ').Append(comparison)
-                .Append(" '").Append(eost.Value?.Replace("'", "''")).Append('\'');
+                .Append(" '").Append(CodeGeneration.EscapeSingleQuotedStringContent(eost.Value ?? "")).Append('\'');
         }
 
         public static bool isMatch(EntityObjectStringType eost, string iv)

@@ -77,18 +77,19 @@ namespace JALNEFEN.Tests
 
         [Theory]
         [InlineData("equals", "it's")]
+        [InlineData("equals", "it’s")]
         [InlineData("not equal", "it's")]
         [InlineData("case insensitive equals", "IT'S")]
         [InlineData("case insensitive not equal", "Esx01")]
         [InlineData("pattern match", "^[a-z]+0")]
         public void WhereClauseSelectsWhatIsMatchSelects(string operation, string value)
         {
-            string[] names = { "esx01", "ESX01", "it's", "web01" };
+            string[] names = { "esx01", "ESX01", "it's", "it’s", "web01" };
             JavaObject entity = Entity(value, operation);
             string clause = Jvm.CallStatic(Utilities, "BuildWhereClause", "Name", entity).ToString();
 
             string selected = (string)Jvm.CallStatic("JALNEFEN.AlleRio", "InvokeExpression",
-                "'esx01', 'ESX01', 'it''s', 'web01' | ForEach-Object { [pscustomobject]@{ Name = $_ } } | Where-Object { " + clause + " } | ForEach-Object Name");
+                "'esx01', 'ESX01', 'it''s', \"it’s\", 'web01' | ForEach-Object { [pscustomobject]@{ Name = $_ } } | Where-Object { " + clause + " } | ForEach-Object Name");
 
             Assert.Equal(names.Where(n => (bool)Jvm.CallStatic(Utilities, "isMatch", entity, n)), selected.Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
         }
