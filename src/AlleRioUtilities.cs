@@ -2,6 +2,7 @@ namespace JALNEFEN
 {
     using System;
     using System.Collections;
+    using System.Globalization;
     using System.Linq;
     using System.Management.Automation;
     using System.Management.Automation.Language;
@@ -208,7 +209,7 @@ namespace JALNEFEN
                 case IEnumerable list:
                     return string.Join(", ", list.Cast<object>().Select(ToText));
                 default:
-                    return value.ToString();
+                    return Convert.ToString(value, CultureInfo.InvariantCulture);
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Management.Automation;
@@ -193,14 +194,17 @@ namespace JALNEFEN.Tests
         public void WebServerCertificates()
         {
             using JsonDocument inventory = JsonDocument.Parse(File.ReadAllText(Path.Combine(Stubs, "vcenter-inventory.json")));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("fi-FI");
             var certificates = Get("GetVMHostWebServerSSL", All);
+            CultureInfo.CurrentCulture = culture;
             Assert.Equal(2, certificates.Count);
             int i = 0;
             foreach (JsonElement host in inventory.RootElement.GetProperty("VMHosts").EnumerateArray())
             {
                 using X509Certificate2 certificate = X509Certificate2.CreateFromPem(host.GetProperty("Certificate").GetString());
                 Assert.Equal(certificate.Issuer, certificates[i]["issuer"]);
-                Assert.Equal(certificate.NotAfter.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ"), certificates[i]["not_after"]);
+                Assert.Equal(certificate.NotAfter.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture), certificates[i]["not_after"]);
                 Assert.Equal((int)Math.Floor((certificate.NotAfter - DateTime.Now).TotalDays), int.Parse(certificates[i]["days_till_expire"]));
                 Assert.Equal(DateTime.Now < certificate.NotAfter ? "true" : "false", certificates[i++]["certificate_is_valid"]);
             }
