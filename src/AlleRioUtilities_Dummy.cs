@@ -45,7 +45,7 @@ namespace JALNEFEN
         /// <summary>
         /// The descriptors below use Lsystem/Object; for PSObject, XmlDocument, XmlElement,
         /// PowerShell and StringBuilder parameters, so Java passes these as opaque proxies. The
-        /// exact .NET type is restored by the StrongJp2C casts in each entry point.
+        /// exact .NET type is restored by the StrongJp2C conversions in each entry point.
         /// </summary>
         private static global::System.Collections.Generic.List<global::net.sf.jni4net.jni.JNINativeMethod> __Init(global::net.sf.jni4net.jni.JNIEnv @__env, java.lang.Class @__class)
         {
@@ -86,9 +86,9 @@ namespace JALNEFEN
             bool @__return = default(bool);
             try
             {
-                // The explicit cast back to PSObject is needed because the Java side passes it as
-                // a plain Object proxy.
-                return global::JALNEFEN.AlleRioUtilities.ValueExists(((global::System.Management.Automation.PSObject)(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PSObject>(@__env, result))), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, fieldName));
+                // StrongJp2C gives back the PSObject, which the Java side passes as a plain Object
+                // proxy.
+                return global::JALNEFEN.AlleRioUtilities.ValueExists(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PSObject>(@__env, result), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, fieldName));
             }
             catch (global::System.Exception __ex)
             {
@@ -194,7 +194,7 @@ namespace JALNEFEN
             {
                 // Both the document and the PSObject must be proxies that came from .NET earlier.
                 // StrongJp2C expects a wrapped .NET object.
-                return global::net.sf.jni4net.utils.Convertor.StrongC2Jp<global::System.Xml.XmlElement>(@__env, global::JALNEFEN.AlleRioUtilities.GenerateElement(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Xml.XmlDocument>(@__env, xml), ((global::System.Management.Automation.PSObject)(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PSObject>(@__env, result))), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, fieldName), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, datatype), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, elementName)));
+                return global::net.sf.jni4net.utils.Convertor.StrongC2Jp<global::System.Xml.XmlElement>(@__env, global::JALNEFEN.AlleRioUtilities.GenerateElement(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Xml.XmlDocument>(@__env, xml), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PSObject>(@__env, result), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, fieldName), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, datatype), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, elementName)));
             }
             catch (global::System.Exception __ex)
             {
@@ -210,7 +210,7 @@ namespace JALNEFEN
             global::net.sf.jni4net.utils.JniHandle @__return = default(global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                return global::net.sf.jni4net.utils.Convertor.StrongC2Jp<global::System.Xml.XmlElement>(@__env, global::JALNEFEN.AlleRioUtilities.GenerateElement(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Xml.XmlDocument>(@__env, xml), ((global::System.Management.Automation.PSObject)(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PSObject>(@__env, result))), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, fieldName), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, datatype), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, elementName), emptyValueExists));
+                return global::net.sf.jni4net.utils.Convertor.StrongC2Jp<global::System.Xml.XmlElement>(@__env, global::JALNEFEN.AlleRioUtilities.GenerateElement(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Xml.XmlDocument>(@__env, xml), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PSObject>(@__env, result), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, fieldName), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, datatype), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, elementName), emptyValueExists));
             }
             catch (global::System.Exception __ex)
             {
@@ -227,7 +227,7 @@ namespace JALNEFEN
             {
                 // The PowerShell instance is modified in place. The method returns nothing, so
                 // Java sees any change only through that same PowerShell proxy.
-                global::JALNEFEN.AlleRioUtilities.AddVMHostCommand(((global::System.Management.Automation.PowerShell)(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell))), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost));
+                global::JALNEFEN.AlleRioUtilities.AddVMHostCommand(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost));
             }
             catch (global::System.Exception __ex)
             {
@@ -243,7 +243,7 @@ namespace JALNEFEN
             try
             {
                 // The generated expression comes back as a Java string. No PowerShell runs here.
-                return ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.AlleRioUtilities.BuildVMHostForeachExpression(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.AlleRioUtilities.BuildVMHostForeachExpression(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost)));
             }
             catch (global::System.Exception __ex)
             {
@@ -259,7 +259,7 @@ namespace JALNEFEN
             try
             {
                 // This mirrors AddVMHostCommand8, but for a VM filter rather than a host filter.
-                global::JALNEFEN.AlleRioUtilities.AddVMCommand(((global::System.Management.Automation.PowerShell)(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell))), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vm));
+                global::JALNEFEN.AlleRioUtilities.AddVMCommand(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vm));
             }
             catch (global::System.Exception __ex)
             {
@@ -274,7 +274,7 @@ namespace JALNEFEN
             global::net.sf.jni4net.utils.JniHandle @__return = default(global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                return ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.AlleRioUtilities.BuildVMForeachExpression(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vm)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.AlleRioUtilities.BuildVMForeachExpression(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vm)));
             }
             catch (global::System.Exception __ex)
             {
@@ -326,7 +326,7 @@ namespace JALNEFEN
             try
             {
                 // The string array is copied element by element into a new Java String[].
-                return ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.ArrayStrongC2JString(@__env, global::JALNEFEN.AlleRioUtilities.ObjectToItems(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Xml.XmlElement>(@__env, obj), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, itemElementName)))));
+                return global::net.sf.jni4net.utils.Convertor.ArrayStrongC2JString(@__env, global::JALNEFEN.AlleRioUtilities.ObjectToItems(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Xml.XmlElement>(@__env, obj), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, itemElementName)));
             }
             catch (global::System.Exception __ex)
             {

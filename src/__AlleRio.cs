@@ -82,7 +82,7 @@ namespace JALNEFEN
             {
                 // A null return from GetSomeValue is converted like any other string, so Java
                 // receives whatever StrongC2JString makes of null.
-                return ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.AlleRio.GetSomeValue())));
+                return global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.AlleRio.GetSomeValue());
             }
             catch (global::System.Exception __ex)
             {
@@ -100,7 +100,7 @@ namespace JALNEFEN
             global::net.sf.jni4net.utils.JniHandle @__return = default(global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                return ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.AlleRio.InvokeExpression(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, expression)))));
+                return global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.AlleRio.InvokeExpression(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, expression)));
             }
             catch (global::System.Exception __ex)
             {

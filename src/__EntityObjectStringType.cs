@@ -47,7 +47,7 @@ namespace JALNEFEN
             try
             {
                 global::JALNEFEN.EntityObjectStringType @__real = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @__obj);
-                return ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Value)));
+                return global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Value);
             }
             catch (global::System.Exception __ex)
             {
@@ -79,7 +79,7 @@ namespace JALNEFEN
             try
             {
                 global::JALNEFEN.EntityObjectStringType @__real = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @__obj);
-                return ((global::net.sf.jni4net.utils.JniHandle)(global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Operation)));
+                return global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Operation);
             }
             catch (global::System.Exception __ex)
             {

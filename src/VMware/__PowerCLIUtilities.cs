@@ -154,7 +154,7 @@ namespace JALNEFEN.VMware {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
                 // If InvokePowerCLIExpression returns null, the converted result is expected to be
                 // a null Java string.
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.InvokePowerCLIExpression(Convertor.StrongJ2CString(@__env, @expression)));
+                @__return = Convertor.StrongC2JString(@__env, @this.InvokePowerCLIExpression(Convertor.StrongJ2CString(@__env, @expression)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -170,7 +170,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.InvokePowerCLIScriptBlock(Convertor.StrongJ2CString(@__env, @script)));
+                @__return = Convertor.StrongC2JString(@__env, @this.InvokePowerCLIScriptBlock(Convertor.StrongJ2CString(@__env, @script)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -189,7 +189,7 @@ namespace JALNEFEN.VMware {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
                 // ArrayStrongJ2CString is used rather than StrongJ2CString because the argument is
                 // an array of strings.
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.InvokePowerCLIScriptBlock(Convertor.ArrayStrongJ2CString(@__env, @scriptLines)));
+                @__return = Convertor.StrongC2JString(@__env, @this.InvokePowerCLIScriptBlock(Convertor.ArrayStrongJ2CString(@__env, @scriptLines)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -224,7 +224,7 @@ namespace JALNEFEN.VMware {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
                 // Both arguments use the same conversion, so the order of vmhost and
                 // advancedSettingName must match the .NET method's parameter order.
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostAdvancedSetting(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @advancedSettingName)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostAdvancedSetting(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @advancedSettingName)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -237,7 +237,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostAcceptanceLevel(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostAcceptanceLevel(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -250,7 +250,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostVibAcceptanceLevel(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostVibAcceptanceLevel(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -266,7 +266,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostVib(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vib)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostVib(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vib)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -282,7 +282,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostAccount(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @account)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostAccount(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @account)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -295,7 +295,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostAuthentication(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostAuthentication(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -311,7 +311,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostBusAdapter(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @busAdapterType)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostBusAdapter(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @busAdapterType)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -324,7 +324,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostIscsiHostBusAdapter(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostIscsiHostBusAdapter(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -337,7 +337,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostCoredump(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostCoredump(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -353,7 +353,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostFirewallException(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @exception_name)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostFirewallException(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @exception_name)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -366,7 +366,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostLockdown(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostLockdown(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -379,7 +379,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostModule(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @module)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostModule(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @module)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -395,7 +395,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostNTPServer(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @ntp_server)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostNTPServer(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @ntp_server)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -408,7 +408,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostService(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @service)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostService(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @service)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -421,7 +421,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostSnmp(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostSnmp(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -437,7 +437,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostVSwitchPolicy(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vswitch)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostVSwitchPolicy(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vswitch)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -450,7 +450,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHostWebServerSSL(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHostWebServerSSL(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vmhost)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -463,7 +463,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMAdvancedSetting(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vm), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @advancedSettingName)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMAdvancedSetting(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vm), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @advancedSettingName)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -484,7 +484,7 @@ namespace JALNEFEN.VMware {
                 // The two arguments use different conversions. Passing the device type through the
                 // string entity conversion would fail, because the Java object is of another
                 // class.
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMDevice(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vm), Convertor.StrongJp2C<global::JALNEFEN.VMware.EntityObjectVMDeviceType>(@__env, @deviceType)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMDevice(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vm), Convertor.StrongJp2C<global::JALNEFEN.VMware.EntityObjectVMDeviceType>(@__env, @deviceType)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -500,7 +500,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMHardDiskDevice(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vm), Convertor.StrongJp2C<global::JALNEFEN.VMware.EntityObjectVMDeviceType>(@__env, @deviceType)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMHardDiskDevice(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vm), Convertor.StrongJp2C<global::JALNEFEN.VMware.EntityObjectVMDeviceType>(@__env, @deviceType)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -516,7 +516,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVMResourceConfig(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vm)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVMResourceConfig(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vm)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);
@@ -533,7 +533,7 @@ namespace JALNEFEN.VMware {
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = (JniHandle)Convertor.StrongC2JString(@__env, @this.GetVirtualPortGroup(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @pgn), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vsn)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVirtualPortGroup(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @pgn), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vsn)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);

@@ -67,10 +67,10 @@ namespace JALNEFEN.VMware
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                global::JALNEFEN.VMware.VMHostVSwitchPolicy @__real = (global::JALNEFEN.VMware.VMHostVSwitchPolicy)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMHostVSwitchPolicy>(@__env, @__obj);
+                global::JALNEFEN.VMware.VMHostVSwitchPolicy @__real = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMHostVSwitchPolicy>(@__env, @__obj);
                 // Each argument is unwrapped with StrongJp2C. A handle of the wrong type throws
                 // here and is passed back to Java.
-                __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke((global::System.Management.Automation.PowerShell)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), (global::JALNEFEN.EntityObjectStringType)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost), (global::JALNEFEN.EntityObjectStringType)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vswitch)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vswitch)));
             }
             catch (global::System.Exception __e)
             {

@@ -52,10 +52,10 @@ namespace JALNEFEN.VMware
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                global::JALNEFEN.VMware.VMHostVib @__real = (global::JALNEFEN.VMware.VMHostVib)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMHostVib>(@__env, @__obj);
+                global::JALNEFEN.VMware.VMHostVib @__real = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMHostVib>(@__env, @__obj);
                 // If the Java proxy wraps a different CLR type, StrongJp2C fails. The exception is
                 // then handed back to Java by the catch below.
-                __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke((global::System.Management.Automation.PowerShell)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), (global::JALNEFEN.EntityObjectStringType)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost), (global::JALNEFEN.EntityObjectStringType)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vib)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vib)));
             }
             catch (global::System.Exception __e)
             {

@@ -67,10 +67,10 @@ namespace JALNEFEN.VMware
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                global::JALNEFEN.VMware.VMHostVibAcceptanceLevel @__real = (global::JALNEFEN.VMware.VMHostVibAcceptanceLevel)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMHostVibAcceptanceLevel>(@__env, @__obj);
+                global::JALNEFEN.VMware.VMHostVibAcceptanceLevel @__real = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMHostVibAcceptanceLevel>(@__env, @__obj);
                 // Both arguments are unwrapped to CLR types before the call. The string result is
                 // converted back into a Java string.
-                __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke((global::System.Management.Automation.PowerShell)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), (global::JALNEFEN.EntityObjectStringType)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost)));
             }
             catch (global::System.Exception __e)
             {

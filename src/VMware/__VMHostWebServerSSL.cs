@@ -65,9 +65,9 @@ namespace JALNEFEN.VMware
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                global::JALNEFEN.VMware.VMHostWebServerSSL @__real = (global::JALNEFEN.VMware.VMHostWebServerSSL)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMHostWebServerSSL>(@__env, @__obj);
+                global::JALNEFEN.VMware.VMHostWebServerSSL @__real = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMHostWebServerSSL>(@__env, @__obj);
                 // The CLR result string is converted to a Java string for the caller.
-                __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke((global::System.Management.Automation.PowerShell)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), (global::JALNEFEN.EntityObjectStringType)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vmhost)));
             }
             catch (global::System.Exception __e)
             {

@@ -65,10 +65,10 @@ namespace JALNEFEN.VMware
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try
             {
-                global::JALNEFEN.VMware.VMResourceConfig @__real = (global::JALNEFEN.VMware.VMResourceConfig)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMResourceConfig>(@__env, @__obj);
+                global::JALNEFEN.VMware.VMResourceConfig @__real = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VMResourceConfig>(@__env, @__obj);
                 // Both arguments are unwrapped before the call. The string result is marshalled
                 // back to Java.
-                __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke((global::System.Management.Automation.PowerShell)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), (global::JALNEFEN.EntityObjectStringType)global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vm)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @__real.Invoke(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vm)));
             }
             catch (global::System.Exception __e)
             {

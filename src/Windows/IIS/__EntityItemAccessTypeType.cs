@@ -65,7 +65,7 @@ namespace JALNEFEN.Windows.IIS
             try
             {
                 // The Java string is converted to a CLR string, translated, and converted back.
-                __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.Windows.IIS.EntityItemAccessTypeType.translate((string)global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, val)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.Windows.IIS.EntityItemAccessTypeType.translate(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, val)));
             }
             catch (global::System.Exception __e)
             {

@@ -61,7 +61,7 @@ namespace JALNEFEN.Windows.IIS
             {
                 // Converts string to string. The translation itself happens in
                 // EntityItemBindingSSLFlagsType.translate.
-                __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.Windows.IIS.EntityItemBindingSSLFlagsType.translate((string)global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, val)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.Windows.IIS.EntityItemBindingSSLFlagsType.translate(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, val)));
             }
             catch (global::System.Exception __e)
             {

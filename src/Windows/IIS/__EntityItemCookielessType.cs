@@ -63,7 +63,7 @@ namespace JALNEFEN.Windows.IIS
             try
             {
                 // The Java string is converted in, translated, and the result converted back out.
-                __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.Windows.IIS.EntityItemCookielessType.translate((string)global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, val)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.Windows.IIS.EntityItemCookielessType.translate(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, val)));
             }
             catch (global::System.Exception __e)
             {

@@ -61,7 +61,7 @@ namespace JALNEFEN.Windows.IIS
             {
                 // Converts the string through EntityItemCredentialFormatType.translate and
                 // marshals the result back.
-                __return = (global::net.sf.jni4net.utils.JniHandle)global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.Windows.IIS.EntityItemCredentialFormatType.translate((string)global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, val)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, global::JALNEFEN.Windows.IIS.EntityItemCredentialFormatType.translate(global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, val)));
             }
             catch (global::System.Exception __e)
             {
