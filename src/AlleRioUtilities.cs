@@ -131,7 +131,7 @@ namespace JALNEFEN
                 .Append(" '").Append(CodeGeneration.EscapeSingleQuotedStringContent(eost.Value ?? "")).Append('\'');
         }
 
-        public static bool isMatch(EntityObjectStringType eost, string iv)
+        public static bool isMatch(EntityObjectStringType eost, string itemValue)
         {
             if (eost == null)
             {
@@ -140,15 +140,15 @@ namespace JALNEFEN
             switch (eost.Operation)
             {
                 case "equals":
-                    return string.Equals(iv, eost.Value, StringComparison.Ordinal);
+                    return string.Equals(itemValue, eost.Value, StringComparison.Ordinal);
                 case "not equal":
-                    return !string.Equals(iv, eost.Value, StringComparison.Ordinal);
+                    return !string.Equals(itemValue, eost.Value, StringComparison.Ordinal);
                 case "case insensitive equals":
-                    return string.Equals(iv, eost.Value, StringComparison.OrdinalIgnoreCase);
+                    return string.Equals(itemValue, eost.Value, StringComparison.OrdinalIgnoreCase);
                 case "case insensitive not equal":
-                    return !string.Equals(iv, eost.Value, StringComparison.OrdinalIgnoreCase);
+                    return !string.Equals(itemValue, eost.Value, StringComparison.OrdinalIgnoreCase);
                 case "pattern match":
-                    return iv != null && Regex.IsMatch(iv, eost.Value ?? "");
+                    return itemValue != null && Regex.IsMatch(itemValue, eost.Value ?? "");
                 default:
                     throw new NotSupportedException("Unsupported operation: " + eost.Operation);
             }

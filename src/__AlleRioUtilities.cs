@@ -302,14 +302,14 @@ namespace JALNEFEN
         }
         
         [JniMethodAttribute()]
-        private static bool isMatch13(global::System.IntPtr @__envp, [JniTypeAttribute(Type="java.lang.Class")] global::net.sf.jni4net.utils.JniLocalHandle @__class, [JniTypeAttribute(Type="jalnefen/EntityObjectStringType")] global::net.sf.jni4net.utils.JniLocalHandle eost, [JniTypeAttribute(Type="java.lang.String")] global::net.sf.jni4net.utils.JniLocalHandle iv)
+        private static bool isMatch13(global::System.IntPtr @__envp, [JniTypeAttribute(Type="java.lang.Class")] global::net.sf.jni4net.utils.JniLocalHandle @__class, [JniTypeAttribute(Type="jalnefen/EntityObjectStringType")] global::net.sf.jni4net.utils.JniLocalHandle eost, [JniTypeAttribute(Type="java.lang.String")] global::net.sf.jni4net.utils.JniLocalHandle itemValue)
         {
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             bool @__return = default(bool);
             try
             {
                 // Here the entity filter comes first and the value tested against it second.
-                return global::JALNEFEN.AlleRioUtilities.isMatch(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, eost), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, iv));
+                return global::JALNEFEN.AlleRioUtilities.isMatch(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, eost), global::net.sf.jni4net.utils.Convertor.StrongJ2CString(@__env, itemValue));
             }
             catch (global::System.Exception __ex)
             {

@@ -172,9 +172,9 @@ namespace JALNEFEN.VMware
             return new VMResourceConfig().Invoke(powershell, vm);
         }
 
-        public string GetVirtualPortGroup(EntityObjectStringType pgn, EntityObjectStringType vsn)
+        public string GetVirtualPortGroup(EntityObjectStringType portGroupName, EntityObjectStringType virtualSwitchName)
         {
-            return new VirtualPortGroup().Invoke(powershell, pgn, vsn);
+            return new VirtualPortGroup().Invoke(powershell, portGroupName, virtualSwitchName);
         }
 
         /// <summary>

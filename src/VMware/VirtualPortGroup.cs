@@ -8,11 +8,11 @@ namespace JALNEFEN.VMware
     /// </summary>
     public class VirtualPortGroup
     {
-        public string Invoke(PowerShell powershell, EntityObjectStringType pgn, EntityObjectStringType vsn)
+        public string Invoke(PowerShell powershell, EntityObjectStringType portGroupName, EntityObjectStringType virtualSwitchName)
         {
             return PowerCLIUtilities.CollectItems(powershell,
-                "Get-VirtualPortGroup | Where-Object { " + AlleRioUtilities.BuildWhereClause("Name", pgn) + " } | ForEach-Object { [pscustomobject]@{ port_group_name = $_.Name; virtual_switch_name = $_.VirtualSwitchName; vlan_id = $_.VLanId } }",
-                "virtual_portgroup_item", "virtual_switch_name", vsn,
+                "Get-VirtualPortGroup | Where-Object { " + AlleRioUtilities.BuildWhereClause("Name", portGroupName) + " } | ForEach-Object { [pscustomobject]@{ port_group_name = $_.Name; virtual_switch_name = $_.VirtualSwitchName; vlan_id = $_.VLanId } }",
+                "virtual_portgroup_item", "virtual_switch_name", virtualSwitchName,
                 ("port_group_name", "string"), ("virtual_switch_name", "string"), ("vlan_id", "int"));
         }
     }

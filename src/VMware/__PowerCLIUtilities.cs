@@ -525,15 +525,15 @@ namespace JALNEFEN.VMware {
         }
 
         /// <summary>
-        /// The first argument is pgn and the second is vsn. They are handed to GetVirtualPortGroup
-        /// in that same order.
+        /// The first argument is portGroupName and the second is virtualSwitchName. They are handed
+        /// to GetVirtualPortGroup in that same order.
         /// </summary>
-        private static JniHandle GetVirtualPortGroup28(IntPtr @__envp, JniLocalHandle @__obj, JniLocalHandle @pgn, JniLocalHandle @vsn) {
+        private static JniHandle GetVirtualPortGroup28(IntPtr @__envp, JniLocalHandle @__obj, JniLocalHandle @portGroupName, JniLocalHandle @virtualSwitchName) {
             JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             JniHandle @__return = default(JniHandle);
             try {
                 global::JALNEFEN.VMware.PowerCLIUtilities @this = Convertor.StrongJp2C<global::JALNEFEN.VMware.PowerCLIUtilities>(@__env, @__obj);
-                @__return = Convertor.StrongC2JString(@__env, @this.GetVirtualPortGroup(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @pgn), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @vsn)));
+                @__return = Convertor.StrongC2JString(@__env, @this.GetVirtualPortGroup(Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @portGroupName), Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, @virtualSwitchName)));
             }
             catch (Exception __ex) {
                 @__env.ThrowExisting(__ex);

@@ -34,8 +34,8 @@ namespace JALNEFEN.VMware {
             global::System.Type __type = typeof(global::JALNEFEN.VMware.__VirtualPortGroup);
             global::System.Collections.Generic.List<global::net.sf.jni4net.jni.JNINativeMethod> __methods = new global::System.Collections.Generic.List<global::net.sf.jni4net.jni.JNINativeMethod>();
             // Java calls Invoke with an object and two EntityObjectStringType values and gets a
-            // String back; the three Java parameters map in order onto powershell, pgn and vsn in
-            // Invoke0.
+            // String back; the three Java parameters map in order onto powershell, portGroupName and
+            // virtualSwitchName in Invoke0.
             __methods.Add(global::net.sf.jni4net.jni.JNINativeMethod.Create(__type, @"Invoke", @"Invoke0", @"(Lsystem/Object;Lciscat/EntityObjectStringType;Lciscat/EntityObjectStringType;)Ljava/lang/String;"));
             __methods.Add(global::net.sf.jni4net.jni.JNINativeMethod.Create(__type, @"__ctorVirtualPortGroup0", @"__ctorVirtualPortGroup0", @"(Lnet/sf/jni4net/inj/IClrProxy;)V"));
             return __methods;
@@ -44,12 +44,12 @@ namespace JALNEFEN.VMware {
         /// Unwraps the Java handles into CLR objects, runs the check and converts its string result
         /// back to a Java string.
         /// </summary>
-        private static global::net.sf.jni4net.utils.JniHandle Invoke0(global::System.IntPtr @__envp, global::net.sf.jni4net.utils.JniLocalHandle @__obj, global::net.sf.jni4net.utils.JniLocalHandle powershell, global::net.sf.jni4net.utils.JniLocalHandle pgn, global::net.sf.jni4net.utils.JniLocalHandle vsn) {
+        private static global::net.sf.jni4net.utils.JniHandle Invoke0(global::System.IntPtr @__envp, global::net.sf.jni4net.utils.JniLocalHandle @__obj, global::net.sf.jni4net.utils.JniLocalHandle powershell, global::net.sf.jni4net.utils.JniLocalHandle portGroupName, global::net.sf.jni4net.utils.JniLocalHandle virtualSwitchName) {
             global::net.sf.jni4net.jni.JNIEnv @__env = global::net.sf.jni4net.jni.JNIEnv.Wrap(@__envp);
             global::net.sf.jni4net.utils.JniHandle __return = default(global::net.sf.jni4net.utils.JniHandle);
             try {
                 global::JALNEFEN.VMware.VirtualPortGroup @this = global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.VMware.VirtualPortGroup>(@__env, @__obj);
-                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @this.Invoke(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, pgn), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, vsn)));
+                __return = global::net.sf.jni4net.utils.Convertor.StrongC2JString(@__env, @this.Invoke(global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::System.Management.Automation.PowerShell>(@__env, powershell), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, portGroupName), global::net.sf.jni4net.utils.Convertor.StrongJp2C<global::JALNEFEN.EntityObjectStringType>(@__env, virtualSwitchName)));
             }
             catch (global::System.Exception __ex) {
                 @__env.ThrowExisting(__ex);
