@@ -18,7 +18,7 @@ namespace JALNEFEN.VMware {
     [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::JALNEFEN.VMware.EntityObjectVMDeviceType), typeof(global::JALNEFEN.VMware.EntityObjectVMDeviceType_))]
     [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::JALNEFEN.VMware.EntityObjectVMDeviceType), typeof(global::JALNEFEN.VMware.EntityObjectVMDeviceType_))]
     internal sealed class __EntityObjectVMDeviceType : global::java.lang.Object {
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         private __EntityObjectVMDeviceType(global::net.sf.jni4net.jni.JNIEnv @__env) : 
                 base(@__env) {
         }

@@ -14,7 +14,7 @@ namespace JALNEFEN.VMware {
     [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::JALNEFEN.VMware.VMAdvancedSetting), typeof(global::JALNEFEN.VMware.VMAdvancedSetting_))]
     [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::JALNEFEN.VMware.VMAdvancedSetting), typeof(global::JALNEFEN.VMware.VMAdvancedSetting_))]
     internal sealed class __VMAdvancedSetting : global::java.lang.Object {
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         private __VMAdvancedSetting(global::net.sf.jni4net.jni.JNIEnv @__env) : 
                 base(@__env) {
         }

@@ -14,7 +14,7 @@ namespace JALNEFEN.VMware {
     [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::JALNEFEN.VMware.VMDevice), typeof(global::JALNEFEN.VMware.VMDevice_))]
     [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::JALNEFEN.VMware.VMDevice), typeof(global::JALNEFEN.VMware.VMDevice_))]
     internal sealed class __VMDevice : global::java.lang.Object {
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         private __VMDevice(global::net.sf.jni4net.jni.JNIEnv @__env) : 
                 base(@__env) {
         }

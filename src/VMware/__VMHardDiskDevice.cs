@@ -14,7 +14,7 @@ namespace JALNEFEN.VMware {
     [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::JALNEFEN.VMware.VMHardDiskDevice), typeof(global::JALNEFEN.VMware.VMHardDiskDevice_))]
     [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::JALNEFEN.VMware.VMHardDiskDevice), typeof(global::JALNEFEN.VMware.VMHardDiskDevice_))]
     internal sealed class __VMHardDiskDevice : global::java.lang.Object {
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         private __VMHardDiskDevice(global::net.sf.jni4net.jni.JNIEnv @__env) : 
                 base(@__env) {
         }

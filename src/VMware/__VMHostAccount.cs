@@ -14,7 +14,7 @@ namespace JALNEFEN.VMware {
     [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::JALNEFEN.VMware.VMHostAccount), typeof(global::JALNEFEN.VMware.VMHostAccount_))]
     [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::JALNEFEN.VMware.VMHostAccount), typeof(global::JALNEFEN.VMware.VMHostAccount_))]
     internal sealed class __VMHostAccount : global::java.lang.Object {
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         private __VMHostAccount(global::net.sf.jni4net.jni.JNIEnv @__env) : 
                 base(@__env) {
         }

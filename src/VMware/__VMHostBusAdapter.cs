@@ -14,7 +14,7 @@ namespace JALNEFEN.VMware {
     [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::JALNEFEN.VMware.VMHostBusAdapter), typeof(global::JALNEFEN.VMware.VMHostBusAdapter_))]
     [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::JALNEFEN.VMware.VMHostBusAdapter), typeof(global::JALNEFEN.VMware.VMHostBusAdapter_))]
     internal sealed class __VMHostBusAdapter : global::java.lang.Object {
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         private __VMHostBusAdapter(global::net.sf.jni4net.jni.JNIEnv @__env) : 
                 base(@__env) {
         }

@@ -24,7 +24,7 @@ namespace JALNEFEN.VMware
 
 
         /*<generator>*/
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         /// <summary>
         /// Used only by ContructionHelper to wrap a Java handle without creating a new managed
         /// check.

@@ -7,7 +7,7 @@ namespace JALNEFEN.VMware
 
 
         /*<generator>*/
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         /// <summary>
         /// Only the construction helper calls this, so jni4net can wrap a Java-side handle without
         /// running a managed constructor.

@@ -24,7 +24,7 @@ namespace JALNEFEN.VMware
 
 
         /*<generator>*/
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         /// <summary>
         /// Only reached through ContructionHelper, so jni4net can wrap an existing Java handle.
         /// </summary>

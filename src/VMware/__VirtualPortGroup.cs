@@ -15,7 +15,7 @@ namespace JALNEFEN.VMware {
     [global::net.sf.jni4net.attributes.ClrWrapperAttribute(typeof(global::JALNEFEN.VMware.VirtualPortGroup), typeof(global::JALNEFEN.VMware.VirtualPortGroup_))]
     [global::net.sf.jni4net.attributes.JavaProxyAttribute(typeof(global::JALNEFEN.VMware.VirtualPortGroup), typeof(global::JALNEFEN.VMware.VirtualPortGroup_))]
     internal sealed class __VirtualPortGroup : global::java.lang.Object {
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         private __VirtualPortGroup(global::net.sf.jni4net.jni.JNIEnv @__env) : 
                 base(@__env) {
         }

@@ -24,7 +24,7 @@ namespace JALNEFEN.Windows.IIS
 
 
         /*<generator>*/
-        internal static new global::java.lang.Class staticClass;
+        internal static global::java.lang.Class staticClass;
         /// <summary>
         /// Only used by ContructionHelper.
         /// </summary>
